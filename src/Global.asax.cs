@@ -1,0 +1,2 @@
+public class Global_asax : System.Web.HttpApplication {
+}
