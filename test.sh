@@ -13,7 +13,8 @@ menu() {
   local p; p=$(curl -s -w '%{http_code}' $u/Default.aspx)
   [[ $p == *200 && $p == *'Momentos contábeis'* && $p == *'name="__VIEWSTATE"'* ]] &&
   [[ $p == *'<a href="Default.aspx?Area=a">Ativo</a>'*'<a href="Default.aspx?Area=p">Passivo</a>'*'<a href="Default.aspx?Area=r">Resumo</a>'* ]] &&
-  [[ $p == *'<form method="post" action="Default.aspx"'* ]]
+  [[ $p =~ \<head\>.*\<form\ method=\"post\"\ action=\"Default.aspx\".*\<table.*\</table\>.*\</form\> ]] &&
+  [[ $(curl -s -o /dev/null -w '%{http_code} %{content_type}' $u/face-clinic.css) == '200 text/css'* ]]
 }
 
 postback() {

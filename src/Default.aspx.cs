@@ -58,9 +58,8 @@ namespace ASP {
         }
 
         /// <summary>
-        /// Builds the server form; its literal markup holds the head and the opening body, so the
-        /// form must be added after the report menu table for the page markup to read in that
-        /// order.
+        /// Builds the server form, which holds the report menu table; the page adds the head and
+        /// the opening body before it.
         /// </summary>
         private System.Web.UI.Control @__BuildControlDefault() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
@@ -68,30 +67,6 @@ namespace ASP {
             this.Default = @__ctrl;
             @__ctrl.ID = "Default";
             @__ctrl.Method = "post";
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
-	<head>
-		<meta name=""vs_targetSchema"" Content=""http://schemas.microsoft.com/intellisense/ie5"">
-		<link href=""face-clinic.css"" type=""text/css"" rel=""stylesheet"">
-	</head>
-	<body marginRight=""0"" rightMargin=""0"" marginwidth=""0"" marginheight=""0"" topmargin=""0"" scrolling=""auto"" ms_positioning=""GridLayout"">
-		<script type=""text/javascript"" src=""../../library/jquery/jquery-1.3.2.min.js""></script>
-		<script type=""text/javascript"" src=""../../library/jquery/jquery.blockUI.js""></script>
-    <script type=""text/javascript"" >
-		function showLoadMsg() {
-			$(document).ready(function() { 
-				$.blockUI({ message: '<h1><img src=""../clinicm/images/indicator.gif"" /> Proces" +
-                        @"sando...</h1>' });
-			});
-			return true;
-		}
-		</script>
-    "));
-            return @__ctrl;
-        }
-
-        private void @__BuildControlTree(System.Web.UI.Control @__ctrl) {
-            Default_aspx @__ctrl1 = this;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
        
@@ -116,6 +91,30 @@ namespace ASP {
 				</tr>
 			</table>
 		"));
+            return @__ctrl;
+        }
+
+        private void @__BuildControlTree(System.Web.UI.Control @__ctrl) {
+            Default_aspx @__ctrl1 = this;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+	<head>
+		<meta name=""vs_targetSchema"" Content=""http://schemas.microsoft.com/intellisense/ie5"">
+		<link href=""face-clinic.css"" type=""text/css"" rel=""stylesheet"">
+	</head>
+	<body marginRight=""0"" rightMargin=""0"" marginwidth=""0"" marginheight=""0"" topmargin=""0"" scrolling=""auto"" ms_positioning=""GridLayout"">
+		<script type=""text/javascript"" src=""../../library/jquery/jquery-1.3.2.min.js""></script>
+		<script type=""text/javascript"" src=""../../library/jquery/jquery.blockUI.js""></script>
+    <script type=""text/javascript"" >
+		function showLoadMsg() {
+			$(document).ready(function() { 
+				$.blockUI({ message: '<h1><img src=""../clinicm/images/indicator.gif"" /> Proces" +
+                        @"sando...</h1>' });
+			});
+			return true;
+		}
+		</script>
+    "));
             // Builds the form first and assigns the Default field, because the next line adds that
             // field and it would still be null without this call.
             @__ctrl1.@__BuildControlDefault();
