@@ -5,7 +5,7 @@ u=http://127.0.0.1:8080/Reports
 setsid ./run.sh > run.log 2>&1 &
 pid=$!
 trap 'kill -- -$pid 2>/dev/null' EXIT
-for i in $(seq 180); do curl -sfo /dev/null $u/Default.aspx && break; sleep 1; done || cat run.log
+i=0; until curl -sfo /dev/null $u/Default.aspx; do ((++i > 180)) && { cat run.log; break; }; sleep 1; done
 pass=0 fail=0
 t() { if "$@"; then pass=$((pass + 1)); echo "ok: $1"; else fail=$((fail + 1)); echo "FAIL: $1"; fi; }
 
