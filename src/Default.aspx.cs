@@ -29,14 +29,14 @@ namespace ASP {
         /// </summary>
         public Default_aspx() {
             if ((!__initialized)) {
-                __stringResource = ((global::System.Object)(System.Web.UI.TemplateControl.ReadStringResource(typeof(Default_aspx))));
+                __stringResource = System.Web.UI.TemplateControl.ReadStringResource(typeof(Default_aspx));
                 System.Collections.ArrayList dependencies = new System.Collections.ArrayList();
                 dependencies.Add("c:\\windows\\microsoft.net\\framework\\v1.1.4322\\Temporary ASP.NET Files\\reports\\__ghasp" +
                         "\\4a526145\\Default.aspx");
                 __fileDependencies = dependencies;
                 __initialized = true;
             }
-            ((global::System.Web.UI.Page)(this)).Server.ScriptTimeout = 30000000;
+            Server.ScriptTimeout = 30000000;
         }
 
         protected override bool SupportAutoEvents {
