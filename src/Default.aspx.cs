@@ -95,7 +95,6 @@ namespace ASP {
         }
 
         private void @__BuildControlTree(System.Web.UI.Control @__ctrl) {
-            Default_aspx @__ctrl1 = this;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 	<head>
@@ -117,7 +116,7 @@ namespace ASP {
     "));
             // Builds the form first and assigns the Default field, because the next line adds that
             // field and it would still be null without this call.
-            @__ctrl1.@__BuildControlDefault();
+            @__BuildControlDefault();
             @__parser.AddParsedSubObject(Default);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 	</body>
@@ -126,17 +125,16 @@ namespace ASP {
         }
 
         protected override void FrameworkInitialize() {
-            Default_aspx @__ctrl = this;
             // The offset and string resource must match the compiled page's resource; a mismatch
             // would render the wrong literal text.
-            @__ctrl.SetStringResourcePointer(__stringResource, 10191);
-            @__ctrl.__BuildControlTree(@__ctrl);
-            @__ctrl.FileDependencies = __fileDependencies;
+            SetStringResourcePointer(__stringResource, 10191);
+            @__BuildControlTree(this);
+            FileDependencies = __fileDependencies;
             // View state is signed, so a tampered view state posted back is rejected.
-            @__ctrl.EnableViewStateMac = true;
+            EnableViewStateMac = true;
             // Request validation is enforced on form, query string and cookie values before any of
             // them are read.
-            @__ctrl.Request.ValidateInput();
+            Request.ValidateInput();
         }
 
         /// <summary>
